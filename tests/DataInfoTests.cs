@@ -29,7 +29,7 @@ namespace Tests
             Assert.Equal(new[] { Rows.D1, Rows.D2 }, days.Select(d => d.Date_Footer));
             Assert.Equal(D1Figures, Figures(days[0]));
             Assert.Equal(D2Figures, Figures(days[1]));
-            Assert.Empty(AsnadKhazane.GetListofasnadKhazane(Rows.Year, Rows.Year + "/05/11", Rows.Year + "/05/31").Where(d => d.Date_Footer == Rows.D1));
+            Assert.Equal(new[] { Rows.D2 }, AsnadKhazane.GetListofasnadKhazane(Rows.Year, Rows.Year + "/05/11", Rows.Year + "/05/31").Select(d => d.Date_Footer));
         }
 
         [Fact]
