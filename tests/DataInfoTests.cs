@@ -50,6 +50,8 @@ namespace Tests
             Assert.Equal(3000, SumPrice);
             Assert.Equal(ControlFooter.CheckDaryafti_Elamiyedaryaft, list[0].Control_Footer);
             Assert.Equal(ControlDaryaftPardakht.ElamiyeDaryaft, list[0].Control_D_P);
+            // Price_Takhsis_Nayafte is null in every row: it reads as 0.
+            Assert.Equal(0, list[0].Price_Takhsis_Nayafte);
         }
 
         [Fact]
@@ -80,6 +82,7 @@ namespace Tests
             Assert.Equal(1000, SumPrice);
             Assert.Equal(new[] { "P-2" }, SubInfo.GetElamiyeSubInfo_PardakhtaniVosoolNashodeh(Rows.D1, "Tejarat", out SumPrice).Select(s => s.Shomareh_Footer));
             Assert.Equal(600, SumPrice);
+            Assert.Equal(new[] { "P-1" }, SubInfo.GetElamiyeSubInfo_PardakhtaniVosoolNashodeh(Rows.D1, "P-1", out SumPrice).Select(s => s.Shomareh_Footer));
             Assert.Equal(new[] { "B-2" }, AsnadJaryanVosool_SubInfo.GetElamiyeSubInfo_VagozarBeBankVosoolNashodeh(Rows.D1, "B-2", "Mellat", out SumPrice).Select(s => s.Shomareh_Footer));
             Assert.Equal(20, SumPrice);
         }

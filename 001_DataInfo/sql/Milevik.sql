@@ -33,7 +33,7 @@ CREATE TABLE G_Elamieh_D_P_Footer (
     Name_M_1 NVARCHAR(50) NULL,
     Name_M_2 NVARCHAR(50) NULL,
     Sharh_Footer NVARCHAR(255) NULL,
-    Price_Takhsis_Nayafte BIGINT NOT NULL DEFAULT 0,
+    Price_Takhsis_Nayafte BIGINT NULL,
     Name_Bank NVARCHAR(50) NULL,
     Name_Shobe NVARCHAR(50) NULL,
     Shomare_Hesab NVARCHAR(50) NULL,

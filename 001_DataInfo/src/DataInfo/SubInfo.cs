@@ -206,7 +206,7 @@ namespace DataInfo
                                     ,[Sh_Hesab]
                                     ,[Name_M_2]
                                     ,[Name_M_1]
-                                    ,[Price_Takhsis_Nayafte] 
+                                    ,ISNULL([Price_Takhsis_Nayafte],0) Price_Takhsis_Nayafte 
                                      ,[Code_13_Tafzili_Header]
                                     ,[Sharh_Footer]
                                     ,[Sharh_Tafzili_Header]
@@ -376,7 +376,7 @@ namespace DataInfo
 	                    + ISNULL(CAST([Code_13_Tafzili_Header] AS NVARCHAR(50)),'') 
 	                    + ISNULL(CAST([Sharh_Footer] AS NVARCHAR(50)),'') 
 	                    + ISNULL(CAST([Sharh_Tafzili_Header] AS NVARCHAR(50)),'')
-	                    + ISNULL(CAST([Sharh_Tafzili_Header] AS NVARCHAR(50)),'') ) LIKE '%'+?+'%' ";
+	                    + ISNULL(CAST([Shomareh_Footer] AS NVARCHAR(50)),'') ) LIKE '%'+?+'%' ";
                 Cmd.CommandText += @" ORDER 
                              BY Shomareh ASC";
                 Cmd.CommandType = CommandType.Text;
