@@ -18,71 +18,71 @@ namespace AxCRVIEWER9Lib
         
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private _ICRViewerEvents_OnLaunchHyperlinkEventHandler A_OnLaunchHyperlink;
+        private _ICRViewerEvents_OnLaunchHyperlinkEventHandler onLaunchHyperlink;
 
-        private _ICRViewerEvents_CloseButtonClickedEventHandler A_CloseButtonClicked;
+        private _ICRViewerEvents_CloseButtonClickedEventHandler closeButtonClicked;
 
-        private _ICRViewerEvents_FirstPageButtonClickedEventHandler A_FirstPageButtonClicked;
+        private _ICRViewerEvents_FirstPageButtonClickedEventHandler firstPageButtonClicked;
 
-        private _ICRViewerEvents_LastPageButtonClickedEventHandler A_LastPageButtonClicked;
+        private _ICRViewerEvents_LastPageButtonClickedEventHandler lastPageButtonClicked;
 
-        private _ICRViewerEvents_PrevPageButtonClickedEventHandler A_PrevPageButtonClicked;
+        private _ICRViewerEvents_PrevPageButtonClickedEventHandler prevPageButtonClicked;
 
-        private _ICRViewerEvents_NextPageButtonClickedEventHandler A_NextPageButtonClicked;
+        private _ICRViewerEvents_NextPageButtonClickedEventHandler nextPageButtonClicked;
 
-        private _ICRViewerEvents_GoToPageNClickedEventHandler A_GoToPageNClicked;
+        private _ICRViewerEvents_GoToPageNClickedEventHandler goToPageNClicked;
 
-        private _ICRViewerEvents_StopButtonClickedEventHandler A_StopButtonClicked;
+        private _ICRViewerEvents_StopButtonClickedEventHandler stopButtonClicked;
 
-        private _ICRViewerEvents_RefreshButtonClickedEventHandler A_RefreshButtonClicked;
+        private _ICRViewerEvents_RefreshButtonClickedEventHandler refreshButtonClicked;
 
-        private _ICRViewerEvents_PrintButtonClickedEventHandler A_PrintButtonClicked;
+        private _ICRViewerEvents_PrintButtonClickedEventHandler printButtonClicked;
 
-        private _ICRViewerEvents_GroupTreeButtonClickedEventHandler A_GroupTreeButtonClicked;
+        private _ICRViewerEvents_GroupTreeButtonClickedEventHandler groupTreeButtonClicked;
 
-        private _ICRViewerEvents_ZoomLevelChangedEventHandler A_ZoomLevelChanged;
+        private _ICRViewerEvents_ZoomLevelChangedEventHandler zoomLevelChanged;
 
-        private _ICRViewerEvents_SearchButtonClickedEventHandler A_SearchButtonClicked;
+        private _ICRViewerEvents_SearchButtonClickedEventHandler searchButtonClicked;
 
-        private _ICRViewerEvents_DrillOnGroupEventHandler A_DrillOnGroup;
+        private _ICRViewerEvents_DrillOnGroupEventHandler drillOnGroup;
 
-        private _ICRViewerEvents_DrillOnDetailEventHandler A_DrillOnDetail;
+        private _ICRViewerEvents_DrillOnDetailEventHandler drillOnDetail;
 
-        private _ICRViewerEvents_ShowGroupEventHandler A_ShowGroup;
+        private _ICRViewerEvents_ShowGroupEventHandler showGroupEvent;
 
-        private _ICRViewerEvents_SelectionFormulaButtonClickedEventHandler A_SelectionFormulaButtonClicked;
+        private _ICRViewerEvents_SelectionFormulaButtonClickedEventHandler selectionFormulaButtonClicked;
 
-        private _ICRViewerEvents_SelectionFormulaBuiltEventHandler A_SelectionFormulaBuilt;
+        private _ICRViewerEvents_SelectionFormulaBuiltEventHandler selectionFormulaBuilt;
 
-        private _ICRViewerEvents_ClickedEventHandler A_Clicked;
+        private _ICRViewerEvents_ClickedEventHandler clicked;
 
-        private _ICRViewerEvents_DblClickedEventHandler A_DblClicked;
+        private _ICRViewerEvents_DblClickedEventHandler dblClicked;
 
-        private _ICRViewerEvents_DownloadStartedEventHandler A_DownloadStarted;
+        private _ICRViewerEvents_DownloadStartedEventHandler downloadStarted;
 
-        private _ICRViewerEvents_DownloadFinishedEventHandler A_DownloadFinished;
+        private _ICRViewerEvents_DownloadFinishedEventHandler downloadFinished;
 
-        private _ICRViewerEvents_ViewChangingEventHandler A_ViewChanging;
+        private _ICRViewerEvents_ViewChangingEventHandler viewChanging;
 
-        private _ICRViewerEvents_ViewChangedEventHandler A_ViewChanged;
+        private _ICRViewerEvents_ViewChangedEventHandler viewChanged;
 
-        private _ICRViewerEvents_OnReportSourceErrorEventHandler A_OnReportSourceError;
+        private _ICRViewerEvents_OnReportSourceErrorEventHandler onReportSourceError;
 
-        private _ICRViewerEvents_ExportButtonClickedEventHandler A_ExportButtonClicked;
+        private _ICRViewerEvents_ExportButtonClickedEventHandler exportButtonClicked;
 
-        private _ICRViewerEvents_SearchExpertButtonClickedEventHandler A_SearchExpertButtonClicked;
+        private _ICRViewerEvents_SearchExpertButtonClickedEventHandler searchExpertButtonClicked;
 
-        private _ICRViewerEvents_DrillOnGraphEventHandler A_DrillOnGraph;
+        private _ICRViewerEvents_DrillOnGraphEventHandler drillOnGraph;
 
-        private _ICRViewerEvents_DrillOnSubreportEventHandler A_DrillOnSubreport;
+        private _ICRViewerEvents_DrillOnSubreportEventHandler drillOnSubreport;
 
-        private System.EventHandler A_HelpButtonClicked;
+        private System.EventHandler helpButtonClicked;
 
-        private _ICRViewerEvents_FocusChangedEventHandler A_FocusChanged;
+        private _ICRViewerEvents_FocusChangedEventHandler focusChanged;
 
-        private _ICRViewerEvents_OnContextMenuEventHandler A_OnContextMenu;
+        private _ICRViewerEvents_OnContextMenuEventHandler onContextMenu;
 
-        private _ICRViewerEvents_OnChangeObjectRectEventHandler A_OnChangeObjectRect;
+        private _ICRViewerEvents_OnChangeObjectRectEventHandler onChangeObjectRect;
         
         public AxCRViewer9() : 
                 base("2def4530-8ce6-41c9-84b6-a54536c90213")
@@ -541,7 +541,7 @@ namespace AxCRVIEWER9Lib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackCursorInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((CRVIEWER9Lib.CRVTrackCursorInfo)(this.ocx.TrackCursorInfo));
+                return this.ocx.TrackCursorInfo;
             }
         }
 
@@ -702,12 +702,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_OnLaunchHyperlink = ((_ICRViewerEvents_OnLaunchHyperlinkEventHandler)(System.Delegate.Combine(this.A_OnLaunchHyperlink, value)));
+                this.onLaunchHyperlink = ((_ICRViewerEvents_OnLaunchHyperlinkEventHandler)(System.Delegate.Combine(this.onLaunchHyperlink, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_OnLaunchHyperlink = ((_ICRViewerEvents_OnLaunchHyperlinkEventHandler)(System.Delegate.Remove(this.A_OnLaunchHyperlink, value)));
+                this.onLaunchHyperlink = ((_ICRViewerEvents_OnLaunchHyperlinkEventHandler)(System.Delegate.Remove(this.onLaunchHyperlink, value)));
             }
         }
 
@@ -716,12 +716,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_CloseButtonClicked = ((_ICRViewerEvents_CloseButtonClickedEventHandler)(System.Delegate.Combine(this.A_CloseButtonClicked, value)));
+                this.closeButtonClicked = ((_ICRViewerEvents_CloseButtonClickedEventHandler)(System.Delegate.Combine(this.closeButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_CloseButtonClicked = ((_ICRViewerEvents_CloseButtonClickedEventHandler)(System.Delegate.Remove(this.A_CloseButtonClicked, value)));
+                this.closeButtonClicked = ((_ICRViewerEvents_CloseButtonClickedEventHandler)(System.Delegate.Remove(this.closeButtonClicked, value)));
             }
         }
 
@@ -730,12 +730,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_FirstPageButtonClicked = ((_ICRViewerEvents_FirstPageButtonClickedEventHandler)(System.Delegate.Combine(this.A_FirstPageButtonClicked, value)));
+                this.firstPageButtonClicked = ((_ICRViewerEvents_FirstPageButtonClickedEventHandler)(System.Delegate.Combine(this.firstPageButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_FirstPageButtonClicked = ((_ICRViewerEvents_FirstPageButtonClickedEventHandler)(System.Delegate.Remove(this.A_FirstPageButtonClicked, value)));
+                this.firstPageButtonClicked = ((_ICRViewerEvents_FirstPageButtonClickedEventHandler)(System.Delegate.Remove(this.firstPageButtonClicked, value)));
             }
         }
 
@@ -744,12 +744,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_LastPageButtonClicked = ((_ICRViewerEvents_LastPageButtonClickedEventHandler)(System.Delegate.Combine(this.A_LastPageButtonClicked, value)));
+                this.lastPageButtonClicked = ((_ICRViewerEvents_LastPageButtonClickedEventHandler)(System.Delegate.Combine(this.lastPageButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_LastPageButtonClicked = ((_ICRViewerEvents_LastPageButtonClickedEventHandler)(System.Delegate.Remove(this.A_LastPageButtonClicked, value)));
+                this.lastPageButtonClicked = ((_ICRViewerEvents_LastPageButtonClickedEventHandler)(System.Delegate.Remove(this.lastPageButtonClicked, value)));
             }
         }
 
@@ -758,12 +758,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_PrevPageButtonClicked = ((_ICRViewerEvents_PrevPageButtonClickedEventHandler)(System.Delegate.Combine(this.A_PrevPageButtonClicked, value)));
+                this.prevPageButtonClicked = ((_ICRViewerEvents_PrevPageButtonClickedEventHandler)(System.Delegate.Combine(this.prevPageButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_PrevPageButtonClicked = ((_ICRViewerEvents_PrevPageButtonClickedEventHandler)(System.Delegate.Remove(this.A_PrevPageButtonClicked, value)));
+                this.prevPageButtonClicked = ((_ICRViewerEvents_PrevPageButtonClickedEventHandler)(System.Delegate.Remove(this.prevPageButtonClicked, value)));
             }
         }
 
@@ -772,12 +772,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_NextPageButtonClicked = ((_ICRViewerEvents_NextPageButtonClickedEventHandler)(System.Delegate.Combine(this.A_NextPageButtonClicked, value)));
+                this.nextPageButtonClicked = ((_ICRViewerEvents_NextPageButtonClickedEventHandler)(System.Delegate.Combine(this.nextPageButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_NextPageButtonClicked = ((_ICRViewerEvents_NextPageButtonClickedEventHandler)(System.Delegate.Remove(this.A_NextPageButtonClicked, value)));
+                this.nextPageButtonClicked = ((_ICRViewerEvents_NextPageButtonClickedEventHandler)(System.Delegate.Remove(this.nextPageButtonClicked, value)));
             }
         }
 
@@ -786,12 +786,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_GoToPageNClicked = ((_ICRViewerEvents_GoToPageNClickedEventHandler)(System.Delegate.Combine(this.A_GoToPageNClicked, value)));
+                this.goToPageNClicked = ((_ICRViewerEvents_GoToPageNClickedEventHandler)(System.Delegate.Combine(this.goToPageNClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_GoToPageNClicked = ((_ICRViewerEvents_GoToPageNClickedEventHandler)(System.Delegate.Remove(this.A_GoToPageNClicked, value)));
+                this.goToPageNClicked = ((_ICRViewerEvents_GoToPageNClickedEventHandler)(System.Delegate.Remove(this.goToPageNClicked, value)));
             }
         }
 
@@ -800,12 +800,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_StopButtonClicked = ((_ICRViewerEvents_StopButtonClickedEventHandler)(System.Delegate.Combine(this.A_StopButtonClicked, value)));
+                this.stopButtonClicked = ((_ICRViewerEvents_StopButtonClickedEventHandler)(System.Delegate.Combine(this.stopButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_StopButtonClicked = ((_ICRViewerEvents_StopButtonClickedEventHandler)(System.Delegate.Remove(this.A_StopButtonClicked, value)));
+                this.stopButtonClicked = ((_ICRViewerEvents_StopButtonClickedEventHandler)(System.Delegate.Remove(this.stopButtonClicked, value)));
             }
         }
 
@@ -814,12 +814,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_RefreshButtonClicked = ((_ICRViewerEvents_RefreshButtonClickedEventHandler)(System.Delegate.Combine(this.A_RefreshButtonClicked, value)));
+                this.refreshButtonClicked = ((_ICRViewerEvents_RefreshButtonClickedEventHandler)(System.Delegate.Combine(this.refreshButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_RefreshButtonClicked = ((_ICRViewerEvents_RefreshButtonClickedEventHandler)(System.Delegate.Remove(this.A_RefreshButtonClicked, value)));
+                this.refreshButtonClicked = ((_ICRViewerEvents_RefreshButtonClickedEventHandler)(System.Delegate.Remove(this.refreshButtonClicked, value)));
             }
         }
 
@@ -828,12 +828,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_PrintButtonClicked = ((_ICRViewerEvents_PrintButtonClickedEventHandler)(System.Delegate.Combine(this.A_PrintButtonClicked, value)));
+                this.printButtonClicked = ((_ICRViewerEvents_PrintButtonClickedEventHandler)(System.Delegate.Combine(this.printButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_PrintButtonClicked = ((_ICRViewerEvents_PrintButtonClickedEventHandler)(System.Delegate.Remove(this.A_PrintButtonClicked, value)));
+                this.printButtonClicked = ((_ICRViewerEvents_PrintButtonClickedEventHandler)(System.Delegate.Remove(this.printButtonClicked, value)));
             }
         }
 
@@ -842,12 +842,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_GroupTreeButtonClicked = ((_ICRViewerEvents_GroupTreeButtonClickedEventHandler)(System.Delegate.Combine(this.A_GroupTreeButtonClicked, value)));
+                this.groupTreeButtonClicked = ((_ICRViewerEvents_GroupTreeButtonClickedEventHandler)(System.Delegate.Combine(this.groupTreeButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_GroupTreeButtonClicked = ((_ICRViewerEvents_GroupTreeButtonClickedEventHandler)(System.Delegate.Remove(this.A_GroupTreeButtonClicked, value)));
+                this.groupTreeButtonClicked = ((_ICRViewerEvents_GroupTreeButtonClickedEventHandler)(System.Delegate.Remove(this.groupTreeButtonClicked, value)));
             }
         }
 
@@ -856,12 +856,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_ZoomLevelChanged = ((_ICRViewerEvents_ZoomLevelChangedEventHandler)(System.Delegate.Combine(this.A_ZoomLevelChanged, value)));
+                this.zoomLevelChanged = ((_ICRViewerEvents_ZoomLevelChangedEventHandler)(System.Delegate.Combine(this.zoomLevelChanged, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_ZoomLevelChanged = ((_ICRViewerEvents_ZoomLevelChangedEventHandler)(System.Delegate.Remove(this.A_ZoomLevelChanged, value)));
+                this.zoomLevelChanged = ((_ICRViewerEvents_ZoomLevelChangedEventHandler)(System.Delegate.Remove(this.zoomLevelChanged, value)));
             }
         }
 
@@ -870,12 +870,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_SearchButtonClicked = ((_ICRViewerEvents_SearchButtonClickedEventHandler)(System.Delegate.Combine(this.A_SearchButtonClicked, value)));
+                this.searchButtonClicked = ((_ICRViewerEvents_SearchButtonClickedEventHandler)(System.Delegate.Combine(this.searchButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_SearchButtonClicked = ((_ICRViewerEvents_SearchButtonClickedEventHandler)(System.Delegate.Remove(this.A_SearchButtonClicked, value)));
+                this.searchButtonClicked = ((_ICRViewerEvents_SearchButtonClickedEventHandler)(System.Delegate.Remove(this.searchButtonClicked, value)));
             }
         }
 
@@ -884,12 +884,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DrillOnGroup = ((_ICRViewerEvents_DrillOnGroupEventHandler)(System.Delegate.Combine(this.A_DrillOnGroup, value)));
+                this.drillOnGroup = ((_ICRViewerEvents_DrillOnGroupEventHandler)(System.Delegate.Combine(this.drillOnGroup, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DrillOnGroup = ((_ICRViewerEvents_DrillOnGroupEventHandler)(System.Delegate.Remove(this.A_DrillOnGroup, value)));
+                this.drillOnGroup = ((_ICRViewerEvents_DrillOnGroupEventHandler)(System.Delegate.Remove(this.drillOnGroup, value)));
             }
         }
 
@@ -898,12 +898,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DrillOnDetail = ((_ICRViewerEvents_DrillOnDetailEventHandler)(System.Delegate.Combine(this.A_DrillOnDetail, value)));
+                this.drillOnDetail = ((_ICRViewerEvents_DrillOnDetailEventHandler)(System.Delegate.Combine(this.drillOnDetail, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DrillOnDetail = ((_ICRViewerEvents_DrillOnDetailEventHandler)(System.Delegate.Remove(this.A_DrillOnDetail, value)));
+                this.drillOnDetail = ((_ICRViewerEvents_DrillOnDetailEventHandler)(System.Delegate.Remove(this.drillOnDetail, value)));
             }
         }
 
@@ -912,12 +912,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_ShowGroup = ((_ICRViewerEvents_ShowGroupEventHandler)(System.Delegate.Combine(this.A_ShowGroup, value)));
+                this.showGroupEvent = ((_ICRViewerEvents_ShowGroupEventHandler)(System.Delegate.Combine(this.showGroupEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_ShowGroup = ((_ICRViewerEvents_ShowGroupEventHandler)(System.Delegate.Remove(this.A_ShowGroup, value)));
+                this.showGroupEvent = ((_ICRViewerEvents_ShowGroupEventHandler)(System.Delegate.Remove(this.showGroupEvent, value)));
             }
         }
 
@@ -926,12 +926,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_SelectionFormulaButtonClicked = ((_ICRViewerEvents_SelectionFormulaButtonClickedEventHandler)(System.Delegate.Combine(this.A_SelectionFormulaButtonClicked, value)));
+                this.selectionFormulaButtonClicked = ((_ICRViewerEvents_SelectionFormulaButtonClickedEventHandler)(System.Delegate.Combine(this.selectionFormulaButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_SelectionFormulaButtonClicked = ((_ICRViewerEvents_SelectionFormulaButtonClickedEventHandler)(System.Delegate.Remove(this.A_SelectionFormulaButtonClicked, value)));
+                this.selectionFormulaButtonClicked = ((_ICRViewerEvents_SelectionFormulaButtonClickedEventHandler)(System.Delegate.Remove(this.selectionFormulaButtonClicked, value)));
             }
         }
 
@@ -940,12 +940,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_SelectionFormulaBuilt = ((_ICRViewerEvents_SelectionFormulaBuiltEventHandler)(System.Delegate.Combine(this.A_SelectionFormulaBuilt, value)));
+                this.selectionFormulaBuilt = ((_ICRViewerEvents_SelectionFormulaBuiltEventHandler)(System.Delegate.Combine(this.selectionFormulaBuilt, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_SelectionFormulaBuilt = ((_ICRViewerEvents_SelectionFormulaBuiltEventHandler)(System.Delegate.Remove(this.A_SelectionFormulaBuilt, value)));
+                this.selectionFormulaBuilt = ((_ICRViewerEvents_SelectionFormulaBuiltEventHandler)(System.Delegate.Remove(this.selectionFormulaBuilt, value)));
             }
         }
 
@@ -954,12 +954,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_Clicked = ((_ICRViewerEvents_ClickedEventHandler)(System.Delegate.Combine(this.A_Clicked, value)));
+                this.clicked = ((_ICRViewerEvents_ClickedEventHandler)(System.Delegate.Combine(this.clicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_Clicked = ((_ICRViewerEvents_ClickedEventHandler)(System.Delegate.Remove(this.A_Clicked, value)));
+                this.clicked = ((_ICRViewerEvents_ClickedEventHandler)(System.Delegate.Remove(this.clicked, value)));
             }
         }
 
@@ -968,12 +968,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DblClicked = ((_ICRViewerEvents_DblClickedEventHandler)(System.Delegate.Combine(this.A_DblClicked, value)));
+                this.dblClicked = ((_ICRViewerEvents_DblClickedEventHandler)(System.Delegate.Combine(this.dblClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DblClicked = ((_ICRViewerEvents_DblClickedEventHandler)(System.Delegate.Remove(this.A_DblClicked, value)));
+                this.dblClicked = ((_ICRViewerEvents_DblClickedEventHandler)(System.Delegate.Remove(this.dblClicked, value)));
             }
         }
 
@@ -982,12 +982,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DownloadStarted = ((_ICRViewerEvents_DownloadStartedEventHandler)(System.Delegate.Combine(this.A_DownloadStarted, value)));
+                this.downloadStarted = ((_ICRViewerEvents_DownloadStartedEventHandler)(System.Delegate.Combine(this.downloadStarted, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DownloadStarted = ((_ICRViewerEvents_DownloadStartedEventHandler)(System.Delegate.Remove(this.A_DownloadStarted, value)));
+                this.downloadStarted = ((_ICRViewerEvents_DownloadStartedEventHandler)(System.Delegate.Remove(this.downloadStarted, value)));
             }
         }
 
@@ -996,12 +996,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DownloadFinished = ((_ICRViewerEvents_DownloadFinishedEventHandler)(System.Delegate.Combine(this.A_DownloadFinished, value)));
+                this.downloadFinished = ((_ICRViewerEvents_DownloadFinishedEventHandler)(System.Delegate.Combine(this.downloadFinished, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DownloadFinished = ((_ICRViewerEvents_DownloadFinishedEventHandler)(System.Delegate.Remove(this.A_DownloadFinished, value)));
+                this.downloadFinished = ((_ICRViewerEvents_DownloadFinishedEventHandler)(System.Delegate.Remove(this.downloadFinished, value)));
             }
         }
 
@@ -1010,12 +1010,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_ViewChanging = ((_ICRViewerEvents_ViewChangingEventHandler)(System.Delegate.Combine(this.A_ViewChanging, value)));
+                this.viewChanging = ((_ICRViewerEvents_ViewChangingEventHandler)(System.Delegate.Combine(this.viewChanging, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_ViewChanging = ((_ICRViewerEvents_ViewChangingEventHandler)(System.Delegate.Remove(this.A_ViewChanging, value)));
+                this.viewChanging = ((_ICRViewerEvents_ViewChangingEventHandler)(System.Delegate.Remove(this.viewChanging, value)));
             }
         }
 
@@ -1024,12 +1024,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_ViewChanged = ((_ICRViewerEvents_ViewChangedEventHandler)(System.Delegate.Combine(this.A_ViewChanged, value)));
+                this.viewChanged = ((_ICRViewerEvents_ViewChangedEventHandler)(System.Delegate.Combine(this.viewChanged, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_ViewChanged = ((_ICRViewerEvents_ViewChangedEventHandler)(System.Delegate.Remove(this.A_ViewChanged, value)));
+                this.viewChanged = ((_ICRViewerEvents_ViewChangedEventHandler)(System.Delegate.Remove(this.viewChanged, value)));
             }
         }
 
@@ -1038,12 +1038,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_OnReportSourceError = ((_ICRViewerEvents_OnReportSourceErrorEventHandler)(System.Delegate.Combine(this.A_OnReportSourceError, value)));
+                this.onReportSourceError = ((_ICRViewerEvents_OnReportSourceErrorEventHandler)(System.Delegate.Combine(this.onReportSourceError, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_OnReportSourceError = ((_ICRViewerEvents_OnReportSourceErrorEventHandler)(System.Delegate.Remove(this.A_OnReportSourceError, value)));
+                this.onReportSourceError = ((_ICRViewerEvents_OnReportSourceErrorEventHandler)(System.Delegate.Remove(this.onReportSourceError, value)));
             }
         }
 
@@ -1052,12 +1052,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_ExportButtonClicked = ((_ICRViewerEvents_ExportButtonClickedEventHandler)(System.Delegate.Combine(this.A_ExportButtonClicked, value)));
+                this.exportButtonClicked = ((_ICRViewerEvents_ExportButtonClickedEventHandler)(System.Delegate.Combine(this.exportButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_ExportButtonClicked = ((_ICRViewerEvents_ExportButtonClickedEventHandler)(System.Delegate.Remove(this.A_ExportButtonClicked, value)));
+                this.exportButtonClicked = ((_ICRViewerEvents_ExportButtonClickedEventHandler)(System.Delegate.Remove(this.exportButtonClicked, value)));
             }
         }
 
@@ -1066,12 +1066,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_SearchExpertButtonClicked = ((_ICRViewerEvents_SearchExpertButtonClickedEventHandler)(System.Delegate.Combine(this.A_SearchExpertButtonClicked, value)));
+                this.searchExpertButtonClicked = ((_ICRViewerEvents_SearchExpertButtonClickedEventHandler)(System.Delegate.Combine(this.searchExpertButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_SearchExpertButtonClicked = ((_ICRViewerEvents_SearchExpertButtonClickedEventHandler)(System.Delegate.Remove(this.A_SearchExpertButtonClicked, value)));
+                this.searchExpertButtonClicked = ((_ICRViewerEvents_SearchExpertButtonClickedEventHandler)(System.Delegate.Remove(this.searchExpertButtonClicked, value)));
             }
         }
 
@@ -1080,12 +1080,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DrillOnGraph = ((_ICRViewerEvents_DrillOnGraphEventHandler)(System.Delegate.Combine(this.A_DrillOnGraph, value)));
+                this.drillOnGraph = ((_ICRViewerEvents_DrillOnGraphEventHandler)(System.Delegate.Combine(this.drillOnGraph, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DrillOnGraph = ((_ICRViewerEvents_DrillOnGraphEventHandler)(System.Delegate.Remove(this.A_DrillOnGraph, value)));
+                this.drillOnGraph = ((_ICRViewerEvents_DrillOnGraphEventHandler)(System.Delegate.Remove(this.drillOnGraph, value)));
             }
         }
 
@@ -1094,12 +1094,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_DrillOnSubreport = ((_ICRViewerEvents_DrillOnSubreportEventHandler)(System.Delegate.Combine(this.A_DrillOnSubreport, value)));
+                this.drillOnSubreport = ((_ICRViewerEvents_DrillOnSubreportEventHandler)(System.Delegate.Combine(this.drillOnSubreport, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_DrillOnSubreport = ((_ICRViewerEvents_DrillOnSubreportEventHandler)(System.Delegate.Remove(this.A_DrillOnSubreport, value)));
+                this.drillOnSubreport = ((_ICRViewerEvents_DrillOnSubreportEventHandler)(System.Delegate.Remove(this.drillOnSubreport, value)));
             }
         }
 
@@ -1108,12 +1108,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_HelpButtonClicked = ((EventHandler)(System.Delegate.Combine(this.A_HelpButtonClicked, value)));
+                this.helpButtonClicked = ((EventHandler)(System.Delegate.Combine(this.helpButtonClicked, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_HelpButtonClicked = ((EventHandler)(System.Delegate.Remove(this.A_HelpButtonClicked, value)));
+                this.helpButtonClicked = ((EventHandler)(System.Delegate.Remove(this.helpButtonClicked, value)));
             }
         }
 
@@ -1122,12 +1122,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_FocusChanged = ((_ICRViewerEvents_FocusChangedEventHandler)(System.Delegate.Combine(this.A_FocusChanged, value)));
+                this.focusChanged = ((_ICRViewerEvents_FocusChangedEventHandler)(System.Delegate.Combine(this.focusChanged, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_FocusChanged = ((_ICRViewerEvents_FocusChangedEventHandler)(System.Delegate.Remove(this.A_FocusChanged, value)));
+                this.focusChanged = ((_ICRViewerEvents_FocusChangedEventHandler)(System.Delegate.Remove(this.focusChanged, value)));
             }
         }
 
@@ -1136,12 +1136,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_OnContextMenu = ((_ICRViewerEvents_OnContextMenuEventHandler)(System.Delegate.Combine(this.A_OnContextMenu, value)));
+                this.onContextMenu = ((_ICRViewerEvents_OnContextMenuEventHandler)(System.Delegate.Combine(this.onContextMenu, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_OnContextMenu = ((_ICRViewerEvents_OnContextMenuEventHandler)(System.Delegate.Remove(this.A_OnContextMenu, value)));
+                this.onContextMenu = ((_ICRViewerEvents_OnContextMenuEventHandler)(System.Delegate.Remove(this.onContextMenu, value)));
             }
         }
 
@@ -1150,12 +1150,12 @@ namespace AxCRVIEWER9Lib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.A_OnChangeObjectRect = ((_ICRViewerEvents_OnChangeObjectRectEventHandler)(System.Delegate.Combine(this.A_OnChangeObjectRect, value)));
+                this.onChangeObjectRect = ((_ICRViewerEvents_OnChangeObjectRectEventHandler)(System.Delegate.Combine(this.onChangeObjectRect, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.A_OnChangeObjectRect = ((_ICRViewerEvents_OnChangeObjectRectEventHandler)(System.Delegate.Remove(this.A_OnChangeObjectRect, value)));
+                this.onChangeObjectRect = ((_ICRViewerEvents_OnChangeObjectRectEventHandler)(System.Delegate.Remove(this.onChangeObjectRect, value)));
             }
         }
 
@@ -1174,8 +1174,7 @@ namespace AxCRVIEWER9Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetViewName(out pTabName);
-            return retVal;
+            return this.ocx.GetViewName(out pTabName);
         }
         
         public virtual object GetGroup()
@@ -1184,8 +1183,7 @@ namespace AxCRVIEWER9Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.GetGroup();
-            return retVal;
+            return this.ocx.GetGroup();
         }
         
         public virtual void GetLastPageNumber(out int pageN, out bool lastPageKnown)
@@ -1239,8 +1237,7 @@ namespace AxCRVIEWER9Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.GetViewPath(index);
-            return retVal;
+            return this.ocx.GetViewPath(index);
         }
         
         public virtual void PrintReport()
@@ -1330,8 +1327,7 @@ namespace AxCRVIEWER9Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPageNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurrentPageNumber();
-            return retVal;
+            return this.ocx.GetCurrentPageNumber();
         }
         
         public virtual void ShowGroup(object groupPath)
@@ -1390,265 +1386,265 @@ namespace AxCRVIEWER9Lib
 
         internal void RaiseOnOnLaunchHyperlink(object sender, _ICRViewerEvents_OnLaunchHyperlinkEvent e)
         {
-            if ((this.A_OnLaunchHyperlink != null))
+            if ((this.onLaunchHyperlink != null))
             {
-                this.A_OnLaunchHyperlink(sender, (_ICRViewerEvents_OnLaunchHyperlinkEvent)e);
+                this.onLaunchHyperlink(sender, e);
             }
         }
         
         internal void RaiseOnCloseButtonClicked(object sender, _ICRViewerEvents_CloseButtonClickedEvent e)
         {
-            if ((this.A_CloseButtonClicked != null))
+            if ((this.closeButtonClicked != null))
             {
-                this.A_CloseButtonClicked(sender, (_ICRViewerEvents_CloseButtonClickedEvent)e);
+                this.closeButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnFirstPageButtonClicked(object sender, _ICRViewerEvents_FirstPageButtonClickedEvent e)
         {
-            if ((this.A_FirstPageButtonClicked != null))
+            if ((this.firstPageButtonClicked != null))
             {
-                this.A_FirstPageButtonClicked(sender, (_ICRViewerEvents_FirstPageButtonClickedEvent)e);
+                this.firstPageButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnLastPageButtonClicked(object sender, _ICRViewerEvents_LastPageButtonClickedEvent e)
         {
-            if ((this.A_LastPageButtonClicked != null))
+            if ((this.lastPageButtonClicked != null))
             {
-                this.A_LastPageButtonClicked(sender, (_ICRViewerEvents_LastPageButtonClickedEvent)e);
+                this.lastPageButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnPrevPageButtonClicked(object sender, _ICRViewerEvents_PrevPageButtonClickedEvent e)
         {
-            if ((this.A_PrevPageButtonClicked != null))
+            if ((this.prevPageButtonClicked != null))
             {
-                this.A_PrevPageButtonClicked(sender, (_ICRViewerEvents_PrevPageButtonClickedEvent)e);
+                this.prevPageButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnNextPageButtonClicked(object sender, _ICRViewerEvents_NextPageButtonClickedEvent e)
         {
-            if ((this.A_NextPageButtonClicked != null))
+            if ((this.nextPageButtonClicked != null))
             {
-                this.A_NextPageButtonClicked(sender, (_ICRViewerEvents_NextPageButtonClickedEvent)e);
+                this.nextPageButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnGoToPageNClicked(object sender, _ICRViewerEvents_GoToPageNClickedEvent e)
         {
-            if ((this.A_GoToPageNClicked != null))
+            if ((this.goToPageNClicked != null))
             {
-                this.A_GoToPageNClicked(sender, (_ICRViewerEvents_GoToPageNClickedEvent)e);
+                this.goToPageNClicked(sender, e);
             }
         }
         
         internal void RaiseOnStopButtonClicked(object sender, _ICRViewerEvents_StopButtonClickedEvent e)
         {
-            if ((this.A_StopButtonClicked != null))
+            if ((this.stopButtonClicked != null))
             {
-                this.A_StopButtonClicked(sender, (_ICRViewerEvents_StopButtonClickedEvent)e);
+                this.stopButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnRefreshButtonClicked(object sender, _ICRViewerEvents_RefreshButtonClickedEvent e)
         {
-            if ((this.A_RefreshButtonClicked != null))
+            if ((this.refreshButtonClicked != null))
             {
-                this.A_RefreshButtonClicked(sender, (_ICRViewerEvents_RefreshButtonClickedEvent)e);
+                this.refreshButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnPrintButtonClicked(object sender, _ICRViewerEvents_PrintButtonClickedEvent e)
         {
-            if ((this.A_PrintButtonClicked != null))
+            if ((this.printButtonClicked != null))
             {
-                this.A_PrintButtonClicked(sender, (_ICRViewerEvents_PrintButtonClickedEvent)e);
+                this.printButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnGroupTreeButtonClicked(object sender, _ICRViewerEvents_GroupTreeButtonClickedEvent e)
         {
-            if ((this.A_GroupTreeButtonClicked != null))
+            if ((this.groupTreeButtonClicked != null))
             {
-                this.A_GroupTreeButtonClicked(sender, (_ICRViewerEvents_GroupTreeButtonClickedEvent)e);
+                this.groupTreeButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnZoomLevelChanged(object sender, _ICRViewerEvents_ZoomLevelChangedEvent e)
         {
-            if ((this.A_ZoomLevelChanged != null))
+            if ((this.zoomLevelChanged != null))
             {
-                this.A_ZoomLevelChanged(sender, (_ICRViewerEvents_ZoomLevelChangedEvent)e);
+                this.zoomLevelChanged(sender, e);
             }
         }
         
         internal void RaiseOnSearchButtonClicked(object sender, _ICRViewerEvents_SearchButtonClickedEvent e)
         {
-            if ((this.A_SearchButtonClicked != null))
+            if ((this.searchButtonClicked != null))
             {
-                this.A_SearchButtonClicked(sender, (_ICRViewerEvents_SearchButtonClickedEvent)e);
+                this.searchButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnDrillOnGroup(object sender, _ICRViewerEvents_DrillOnGroupEvent e)
         {
-            if ((this.A_DrillOnGroup != null))
+            if ((this.drillOnGroup != null))
             {
-                this.A_DrillOnGroup(sender, (_ICRViewerEvents_DrillOnGroupEvent)e);
+                this.drillOnGroup(sender, e);
             }
         }
         
         internal void RaiseOnDrillOnDetail(object sender, _ICRViewerEvents_DrillOnDetailEvent e)
         {
-            if ((this.A_DrillOnDetail != null))
+            if ((this.drillOnDetail != null))
             {
-                this.A_DrillOnDetail(sender, (_ICRViewerEvents_DrillOnDetailEvent)e);
+                this.drillOnDetail(sender, e);
             }
         }
         
         internal void RaiseOnShowGroupEvent(object sender, _ICRViewerEvents_ShowGroupEvent e)
         {
-            if ((this.A_ShowGroup != null))
+            if ((this.showGroupEvent != null))
             {
-                this.A_ShowGroup(sender, (_ICRViewerEvents_ShowGroupEvent)e);
+                this.showGroupEvent(sender, e);
             }
         }
         
         internal void RaiseOnSelectionFormulaButtonClicked(object sender, _ICRViewerEvents_SelectionFormulaButtonClickedEvent e)
         {
-            if ((this.A_SelectionFormulaButtonClicked != null))
+            if ((this.selectionFormulaButtonClicked != null))
             {
-                this.A_SelectionFormulaButtonClicked(sender, (_ICRViewerEvents_SelectionFormulaButtonClickedEvent)e);
+                this.selectionFormulaButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnSelectionFormulaBuilt(object sender, _ICRViewerEvents_SelectionFormulaBuiltEvent e)
         {
-            if ((this.A_SelectionFormulaBuilt != null))
+            if ((this.selectionFormulaBuilt != null))
             {
-                this.A_SelectionFormulaBuilt(sender, (_ICRViewerEvents_SelectionFormulaBuiltEvent)e);
+                this.selectionFormulaBuilt(sender, e);
             }
         }
         
         internal void RaiseOnClicked(object sender, _ICRViewerEvents_ClickedEvent e)
         {
-            if ((this.A_Clicked != null))
+            if ((this.clicked != null))
             {
-                this.A_Clicked(sender, (_ICRViewerEvents_ClickedEvent)e);
+                this.clicked(sender, e);
             }
         }
         
         internal void RaiseOnDblClicked(object sender, _ICRViewerEvents_DblClickedEvent e)
         {
-            if ((this.A_DblClicked != null))
+            if ((this.dblClicked != null))
             {
-                this.A_DblClicked(sender, (_ICRViewerEvents_DblClickedEvent)e);
+                this.dblClicked(sender, e);
             }
         }
         
         internal void RaiseOnDownloadStarted(object sender, _ICRViewerEvents_DownloadStartedEvent e)
         {
-            if ((this.A_DownloadStarted != null))
+            if ((this.downloadStarted != null))
             {
-                this.A_DownloadStarted(sender, (_ICRViewerEvents_DownloadStartedEvent)e);
+                this.downloadStarted(sender, e);
             }
         }
         
         internal void RaiseOnDownloadFinished(object sender, _ICRViewerEvents_DownloadFinishedEvent e)
         {
-            if ((this.A_DownloadFinished != null))
+            if ((this.downloadFinished != null))
             {
-                this.A_DownloadFinished(sender, (_ICRViewerEvents_DownloadFinishedEvent)e);
+                this.downloadFinished(sender, e);
             }
         }
         
         internal void RaiseOnViewChanging(object sender, _ICRViewerEvents_ViewChangingEvent e)
         {
-            if ((this.A_ViewChanging != null))
+            if ((this.viewChanging != null))
             {
-                this.A_ViewChanging(sender, (_ICRViewerEvents_ViewChangingEvent)e);
+                this.viewChanging(sender, e);
             }
         }
         
         internal void RaiseOnViewChanged(object sender, _ICRViewerEvents_ViewChangedEvent e)
         {
-            if ((this.A_ViewChanged != null))
+            if ((this.viewChanged != null))
             {
-                this.A_ViewChanged(sender, (_ICRViewerEvents_ViewChangedEvent)e);
+                this.viewChanged(sender, e);
             }
         }
         
         internal void RaiseOnOnReportSourceError(object sender, _ICRViewerEvents_OnReportSourceErrorEvent e)
         {
-            if ((this.A_OnReportSourceError != null))
+            if ((this.onReportSourceError != null))
             {
-                this.A_OnReportSourceError(sender, (_ICRViewerEvents_OnReportSourceErrorEvent)e);
+                this.onReportSourceError(sender, e);
             }
         }
         
         internal void RaiseOnExportButtonClicked(object sender, _ICRViewerEvents_ExportButtonClickedEvent e)
         {
-            if ((this.A_ExportButtonClicked != null))
+            if ((this.exportButtonClicked != null))
             {
-                this.A_ExportButtonClicked(sender, (_ICRViewerEvents_ExportButtonClickedEvent)e);
+                this.exportButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnSearchExpertButtonClicked(object sender, _ICRViewerEvents_SearchExpertButtonClickedEvent e)
         {
-            if ((this.A_SearchExpertButtonClicked != null))
+            if ((this.searchExpertButtonClicked != null))
             {
-                this.A_SearchExpertButtonClicked(sender, (_ICRViewerEvents_SearchExpertButtonClickedEvent)e);
+                this.searchExpertButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnDrillOnGraph(object sender, _ICRViewerEvents_DrillOnGraphEvent e)
         {
-            if ((this.A_DrillOnGraph != null))
+            if ((this.drillOnGraph != null))
             {
-                this.A_DrillOnGraph(sender, (_ICRViewerEvents_DrillOnGraphEvent)e);
+                this.drillOnGraph(sender, e);
             }
         }
         
         internal void RaiseOnDrillOnSubreport(object sender, _ICRViewerEvents_DrillOnSubreportEvent e)
         {
-            if ((this.A_DrillOnSubreport != null))
+            if ((this.drillOnSubreport != null))
             {
-                this.A_DrillOnSubreport(sender, (_ICRViewerEvents_DrillOnSubreportEvent)e);
+                this.drillOnSubreport(sender, e);
             }
         }
         
         internal void RaiseOnHelpButtonClicked(object sender, System.EventArgs e)
         {
-            if ((this.A_HelpButtonClicked != null))
+            if ((this.helpButtonClicked != null))
             {
-                this.A_HelpButtonClicked(sender, (System.EventArgs)e);
+                this.helpButtonClicked(sender, e);
             }
         }
         
         internal void RaiseOnFocusChanged(object sender, _ICRViewerEvents_FocusChangedEvent e)
         {
-            if ((this.A_FocusChanged != null))
+            if ((this.focusChanged != null))
             {
-                this.A_FocusChanged(sender, (_ICRViewerEvents_FocusChangedEvent)e);
+                this.focusChanged(sender, e);
             }
         }
         
         internal void RaiseOnOnContextMenu(object sender, _ICRViewerEvents_OnContextMenuEvent e)
         {
-            if ((this.A_OnContextMenu != null))
+            if ((this.onContextMenu != null))
             {
-                this.A_OnContextMenu(sender, (_ICRViewerEvents_OnContextMenuEvent)e);
+                this.onContextMenu(sender, e);
             }
         }
         
         internal void RaiseOnOnChangeObjectRect(object sender, _ICRViewerEvents_OnChangeObjectRectEvent e)
         {
-            if ((this.A_OnChangeObjectRect != null))
+            if ((this.onChangeObjectRect != null))
             {
-                this.A_OnChangeObjectRect(sender, (_ICRViewerEvents_OnChangeObjectRectEvent)e);
+                this.onChangeObjectRect(sender, e);
             }
         }
     }
