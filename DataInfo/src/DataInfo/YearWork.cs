@@ -28,11 +28,11 @@ namespace DataInfo
         public static YearWork thisPersianMonthCalendarInfo(DateTime SelectedDate)
         {
             System.Globalization.PersianCalendar PersianCalendarObj = new System.Globalization.PersianCalendar();
-            YearWork x = new YearWork();
-            x.Year = PersianCalendarObj.GetYear(SelectedDate);
-            MonthWork y = null;
-            WeekWork z = null;
-            DaysWork u = null;
+            YearWork year = new YearWork();
+            year.Year = PersianCalendarObj.GetYear(SelectedDate);
+            MonthWork month = null;
+            WeekWork week = null;
+            DaysWork day = null;
             byte WeekCount = 0;
 
             int iMonth = PersianCalendarObj.GetMonth(SelectedDate);
@@ -40,52 +40,52 @@ namespace DataInfo
             //______________________ Get Months of Year =============================================
             for (int i = 1; i <= 12; i++)
             {
-                y = new MonthWork();
-                y.ID = Convert.ToInt16(i);
-                y.Counter = Convert.ToInt16((PersianCalendarObj.AddMonths(PersianCalendarObj.ToDateTime(x.Year, i, 1, 0, 0, 0, 0), 1) - PersianCalendarObj.AddMonths(PersianCalendarObj.ToDateTime(x.Year, i, 1, 0, 0, 0, 0), 0)).TotalDays);
-                if (iMonth == i) y.ThisMonth = true;
-                List<AsnadKhazane> expAnhList = new List<AsnadKhazane>();
-                if (y.ThisMonth)
+                month = new MonthWork();
+                month.ID = Convert.ToInt16(i);
+                month.Counter = Convert.ToInt16((PersianCalendarObj.AddMonths(PersianCalendarObj.ToDateTime(year.Year, i, 1, 0, 0, 0, 0), 1) - PersianCalendarObj.AddMonths(PersianCalendarObj.ToDateTime(year.Year, i, 1, 0, 0, 0, 0), 0)).TotalDays);
+                if (iMonth == i) month.ThisMonth = true;
+                List<AsnadKhazane> asnadKhazaneList = new List<AsnadKhazane>();
+                if (month.ThisMonth)
                 {
                     string reportYear = PersianCalendarObj.GetYear(DateTime.Now).ToString();
-                    string FromDate = x.Year.ToString("0000") + "/" + i.ToString("00") + "/01";
-                    expAnhList = AsnadKhazane.GetListofasnadKhazane(reportYear, FromDate, x.Year.ToString("0000") + "/" + i.ToString("00") + "/" + y.Counter.ToString("00"));
+                    string FromDate = year.Year.ToString("0000") + "/" + i.ToString("00") + "/01";
+                    asnadKhazaneList = AsnadKhazane.GetListofasnadKhazane(reportYear, FromDate, year.Year.ToString("0000") + "/" + i.ToString("00") + "/" + month.Counter.ToString("00"));
                 }
                 WeekCount = 0;
-                for (byte j = 1; j <= y.Counter; j++)
+                for (byte j = 1; j <= month.Counter; j++)
                 {
-                    if (WeekCount == 0 || Convert.ToByte(DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(x.Year, i, j, 0, 0, 0, 0)).ToString())) == 1)
+                    if (WeekCount == 0 || DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(year.Year, i, j, 0, 0, 0, 0)).ToString()) == 1)
                     {
                         WeekCount++;
-                        z = new WeekWork();
-                        z.Number = WeekCount;
+                        week = new WeekWork();
+                        week.Number = WeekCount;
                     }
-                    u = new DaysWork();
-                    u.Day = j;
-                    foreach (AsnadKhazane item in expAnhList)
+                    day = new DaysWork();
+                    day.Day = j;
+                    foreach (AsnadKhazane item in asnadKhazaneList)
                     {
-                        if (x.Year.ToString("0000") + "/" + i.ToString("00") + "/" + j.ToString("00") == item.Date_Footer)
+                        if (year.Year.ToString("0000") + "/" + i.ToString("00") + "/" + j.ToString("00") == item.Date_Footer)
                         {
-                            u.Khazane = item;
+                            day.Khazane = item;
                             break;
                         }
                     }
-                    u.DayOfWeek = Convert.ToByte(DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(x.Year, i, j, 0, 0, 0, 0)).ToString()));
+                    day.DayOfWeek = Convert.ToByte(DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(year.Year, i, j, 0, 0, 0, 0)).ToString()));
                     if (j == iDay)
                     {
-                        u.SelectedDate = true;
-                        if (i == iMonth) u.ThisDate = true;
+                        day.SelectedDate = true;
+                        if (i == iMonth) day.ThisDate = true;
                     }
-                    u.FullDate = x.Year.ToString("0000") + "/" + i.ToString("00") + "/" + j.ToString("00");
-                    z.DayList.Add(u);
+                    day.FullDate = year.Year.ToString("0000") + "/" + i.ToString("00") + "/" + j.ToString("00");
+                    week.DayList.Add(day);
 
-                    if (DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(x.Year, i, j, 0, 0, 0, 0)).ToString()) == 7 || j == y.Counter)
-                        y.WeekList.Add(z);
+                    if (DaysWork.GetDaysOfWeek(PersianCalendarObj.GetDayOfWeek(PersianCalendarObj.ToDateTime(year.Year, i, j, 0, 0, 0, 0)).ToString()) == 7 || j == month.Counter)
+                        month.WeekList.Add(week);
                 }
-                x.MonthList.Add(y);
+                year.MonthList.Add(month);
             }//For
 
-            return x;
+            return year;
         }
         #endregion Methods
     }
